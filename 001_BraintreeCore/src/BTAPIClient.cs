@@ -15,7 +15,7 @@ namespace BraintreeCore
 {
 	// @interface BTAPIClient : NSObject
 	[BaseType (typeof(NSObject))]
-	public partial interface BTAPIClient
+	partial interface BTAPIClient
 	{
 		// @property (nonatomic, copy, setter = setTokenizationKey:, getter = tokenizationKey) NSString * _Nullable tokenizationKey;
 		[NullAllowed, Export ("tokenizationKey", ArgumentSemantic.Copy)]
