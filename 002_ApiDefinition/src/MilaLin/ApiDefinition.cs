@@ -61,6 +61,16 @@ namespace MilaLin {
 		void EnableAdjustsFontForContentSizeCategory(NSObject label);
 	}
 
+	// @interface ABKAttributionData : NSObject
+	[BaseType (typeof(NSObject))]
+	interface ABKAttributionData {
+	}
+
+	// @interface ABKFacebookUser : NSObject
+	[BaseType (typeof(NSObject))]
+	interface ABKFacebookUser {
+	}
+
 	// @interface ABKUser : NSObject
 	[BaseType (typeof(NSObject))]
 	[DisableDefaultCtor]
