@@ -66,7 +66,7 @@ public class MessagingTests
 	[Fact]
 	public void EachObjcMsgSendHasItsObjcMsgSendSuperTwin ()
 	{
-		foreach (var method in EntryPoints.Where (m => m.GetCustomAttribute<DllImportAttribute> ().EntryPoint.StartsWith ("objc_msgSend") && !m.Name.Contains ("objc_msgSendSuper"))) {
+		foreach (var method in EntryPoints.Where (m => !m.Name.Contains ("objc_msgSendSuper"))) {
 			var twin = Messaging.GetMethod (method.Name.Replace ("objc_msgSend", "objc_msgSendSuper"), method.GetParameters ().Select (p => p.ParameterType).ToArray ());
 			Assert.True (twin != null, method.Name);
 			Assert.Equal (method.ReturnType, twin.ReturnType);
